@@ -1,0 +1,9 @@
+namespace Ixtetor.Vcp.IdentityDevice.Devices
+{
+    public enum DeviceActivationStatus
+    {
+        Pending,
+        Activated,
+        Rejected
+    }
+}

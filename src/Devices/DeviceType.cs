@@ -1,0 +1,9 @@
+namespace Ixtetor.Vcp.IdentityDevice.Devices
+{
+    public enum DeviceType
+    {
+        Mobile,
+        Tablet,
+        Desktop
+    }
+}

@@ -1,0 +1,6 @@
+namespace Ixtetor.Vcp.IdentityDevice.GlobalFeatures;
+
+public class DeviceManageFeature
+{
+
+}

@@ -1,0 +1,6 @@
+namespace Ixtetor.Vcp.IdentityDevice.Localization;
+
+public class IdentityDeviceResource
+{
+
+}

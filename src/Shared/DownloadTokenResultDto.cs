@@ -1,0 +1,7 @@
+namespace Ixtetor.Vcp.IdentityDevice.Shared
+{
+    public class DownloadTokenResultDto
+    {
+        public string Token { get; set; }
+    }
+}
