@@ -5,19 +5,13 @@ namespace Ixtetor.Vcp.Localization
 {
     public class LocalizableString
     {
-        private LocalizableString(Type resourceType, string name)
-        {
-            ResourceType = resourceType;
-            Name = name;
-        }
+        public Type ResourceType { get; set; }
 
-        public Type ResourceType { get; }
-
-        public string Name { get; }
+        public string Name { get; set; }
 
         public static LocalizableString Create<TResource>(string name)
         {
-            return new LocalizableString(typeof(TResource), name);
+            return new LocalizableString { ResourceType = typeof(TResource), Name = name };
         }
     }
 }

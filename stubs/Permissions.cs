@@ -33,27 +33,21 @@ namespace Ixtetor.Vcp.Authorization.Permissions
                 throw new InvalidOperationException($"There is already a permission group named {name}.");
             }
 
-            return Groups[name] = new PermissionGroupDefinition(name, displayName);
+            return Groups[name] = new PermissionGroupDefinition { Name = name, DisplayName = displayName };
         }
     }
 
     public class PermissionGroupDefinition
     {
-        public PermissionGroupDefinition(string name, LocalizableString displayName)
-        {
-            Name = name;
-            DisplayName = displayName;
-        }
+        public string Name { get; set; }
 
-        public string Name { get; }
-
-        public LocalizableString DisplayName { get; }
+        public LocalizableString DisplayName { get; set; }
 
         public List<PermissionDefinition> Permissions { get; } = new();
 
         public PermissionDefinition AddPermission(string name, LocalizableString displayName = null)
         {
-            var permission = new PermissionDefinition(name, displayName);
+            var permission = new PermissionDefinition { Name = name, DisplayName = displayName };
             Permissions.Add(permission);
             return permission;
         }
@@ -61,15 +55,9 @@ namespace Ixtetor.Vcp.Authorization.Permissions
 
     public class PermissionDefinition
     {
-        public PermissionDefinition(string name, LocalizableString displayName)
-        {
-            Name = name;
-            DisplayName = displayName;
-        }
+        public string Name { get; set; }
 
-        public string Name { get; }
-
-        public LocalizableString DisplayName { get; }
+        public LocalizableString DisplayName { get; set; }
 
         public List<PermissionDefinition> Children { get; } = new();
 
@@ -77,7 +65,7 @@ namespace Ixtetor.Vcp.Authorization.Permissions
 
         public PermissionDefinition AddChild(string name, LocalizableString displayName = null)
         {
-            var child = new PermissionDefinition(name, displayName);
+            var child = new PermissionDefinition { Name = name, DisplayName = displayName };
             Children.Add(child);
             return child;
         }
